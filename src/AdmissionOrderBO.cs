@@ -1,0 +1,14 @@
+using System.Transactions;
+using ePractice.MiddleTier;
+using ePractice.Common;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// BMS模块入院用表
+    /// </summary>
+    public class AdmissionOrderBO : AdmissionOrderPO
+    {
+
+    }
+}

@@ -1,0 +1,18 @@
+using cyteTra.Common;
+using cyteTra.MiddleTier;
+
+namespace TORSATRA.MT
+{
+    public class AdmissionOrderParPO : EntityBaseParam
+    {
+        private IField<int?> _ID;
+        private IField<string> _DOMAIN_ID;
+
+        /// <summary>
+        /// Wrapper is created on first access and cached; the indexer throws KeyNotFoundException
+        /// if Fields lacks "ID".
+        /// </summary>
+        public IField<int?> ID => _ID ?? (_ID = new FieldDecorator<int?>(((IReadOnlyDictionary<string, IField>)Fields)["ID"]));
+        public IField<string> DOMAIN_ID => _DOMAIN_ID ?? (_DOMAIN_ID = new FieldDecorator<string>(((IReadOnlyDictionary<string, IField>)Fields)["DOMAIN_ID"]));
+    }
+}

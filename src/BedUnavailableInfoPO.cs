@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using ePractice.Common;
+
+namespace TORSATRA.MT {
+    /// <summary>
+    /// Typed view of a bed-unavailability row; each property wraps the untyped field of the same
+    /// key from the base Fields collection.
+    /// </summary>
+    public class BedUnavailableInfoPO : ePractice.MiddleTier.EntityBase {
+        private ePractice.MiddleTier.IField<System.Nullable<System.DateTime>> _CREATION_DATE;
+        private ePractice.MiddleTier.IField<System.Guid> _BED_UID;
+        private ePractice.MiddleTier.IField<System.Nullable<bool>> _IS_UNAVAILABLE_FROM_VISTA;
+
+        public ePractice.MiddleTier.IField<System.Nullable<System.DateTime>> CREATION_DATE {
+            get {
+                // The object cast forces a reference null test, bypassing any == overload on the
+                // field type; the wrapper is built once and reused.
+                if ((object)this._CREATION_DATE == null) {
+                    // The key must match the column name exactly; a missing key fails on the first
+                    // access, not at construction.
+                    this._CREATION_DATE = new ePractice.MiddleTier.FieldDecorator<System.Nullable<System.DateTime>>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["CREATION_DATE"]);
+                }
+                return this._CREATION_DATE;
+            }
+        }
+
+        /// <summary>
+        /// Guid is not nullable, unlike the other two fields.
+        /// </summary>
+        public ePractice.MiddleTier.IField<System.Guid> BED_UID {
+            get {
+                if ((object)this._BED_UID == null) {
+                    this._BED_UID = new ePractice.MiddleTier.FieldDecorator<System.Guid>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["BED_UID"]);
+                }
+                return this._BED_UID;
+            }
+        }
+
+        public ePractice.MiddleTier.IField<System.Nullable<bool>> IS_UNAVAILABLE_FROM_VISTA {
+            get {
+                if ((object)this._IS_UNAVAILABLE_FROM_VISTA == null) {
+                    this._IS_UNAVAILABLE_FROM_VISTA = new ePractice.MiddleTier.FieldDecorator<System.Nullable<bool>>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["IS_UNAVAILABLE_FROM_VISTA"]);
+                }
+                return this._IS_UNAVAILABLE_FROM_VISTA;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using cyteTra.MiddleTier;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Adds nothing to DischargeReqPO; all fields and behaviour come from the base entity.
+    /// </summary>
+    public class DischargeReqBO : DischargeReqPO
+    {
+        public DischargeReqBO() : base()
+        {
+
+        }
+    }
+}

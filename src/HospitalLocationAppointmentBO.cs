@@ -1,0 +1,9 @@
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Business-object layer over hospital location appointments; adds nothing yet.
+    /// </summary>
+    public class HospitalLocationAppointmentBO : HospitalLocationAppointmentPO
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+#pragma warning disable
+using ePractice.MiddleTier;
+using ePractice.MiddleTier.Metadata;
+using ePractice.Common;
+
+
+
+
+namespace TORSATRA.MT
+{
+  /// <summary>
+  ///  IconDetailBO 
+  /// </summary>
+  public class IconDetailBO : IconDetailPO{
+    /// <summary>
+    ///	  默认的构造方法  
+    /// </summary>
+    public IconDetailBO()
+		{
+    }
+  }
+}
+#pragma warning restore

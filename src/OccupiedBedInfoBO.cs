@@ -1,0 +1,12 @@
+using cyteTra.Common;
+using cyteTra.MiddleTier;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Adds no members; every field and behavior comes from OccupiedBedInfoPO.
+    /// </summary>
+    public class OccupiedBedInfoBO : OccupiedBedInfoPO
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Transactions;
+using ePractice.MiddleTier;
+using ePractice.Common;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// VistA user inside PatientStub VistA file
+    /// </summary>
+    public class PatientStubBO : PatientStubPO
+    {
+
+    }
+}

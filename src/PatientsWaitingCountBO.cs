@@ -1,0 +1,17 @@
+using MiddleTier;
+using MiddleTier.DALHelpers;
+using MiddleTier.XSD;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// Adds no members; all data and behaviour come from PatientsWaitingCountPO.
+    /// </summary>
+    public class PatientsWaitingCountBO : PatientsWaitingCountPO
+    {
+        public PatientsWaitingCountBO()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,14 @@
+using System.Transactions;
+using ePractice.MiddleTier;
+using ePractice.Common;
+
+namespace TORSATRA.MT
+{
+    /// <summary>
+    /// 转科转床用表，允许直接插入数据
+    /// </summary>
+    public class TransferInfoBO : TransferInfoPO
+    {
+
+    }
+}

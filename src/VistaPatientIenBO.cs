@@ -1,0 +1,14 @@
+using System;
+using ePractice.Common;
+using ePractice.Common.Data;
+using ePractice.MiddleTier;
+
+namespace TORSATRA.MT {
+    /// <summary>
+    /// Adds no members; everything is inherited from VistaPatientIenPO.
+    /// </summary>
+    [Schema("LEXD")]
+    [Serializable]
+    public class VistaPatientIenBO : VistaPatientIenPO {
+    }
+}
