@@ -1,5 +1,4 @@
 using System;
-using ePractice.Common.Extensions;
 using ePractice.MiddleTier;
 using ePractice.Common;
 

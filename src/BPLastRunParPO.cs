@@ -1,4 +1,3 @@
-using ePractice;
 using ePractice.MiddleTier;
 using ePractice.Common;
 

@@ -1,8 +1,6 @@
 using System;
-using System.Xml.XMLGen;
-using cyteTra.MiddleTier;
-using cyteTra.ServiceProxy;
-using cyteTra.Common;
+using ePractice.MiddleTier;
+using ePractice.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,7 +1,7 @@
 namespace TORSATRA.MT
 {
 	using System;
-	using cyteTra.MiddleTier;
+	using ePractice.MiddleTier;
 	
 	/// <summary>
 	/// Filter parameters; ID and BED_UID are nullable so each can be left unset.

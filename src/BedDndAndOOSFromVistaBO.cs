@@ -6,7 +6,7 @@ namespace TORSATRA.MT
     /// <summary>
     /// Business-object layer over DND and out-of-service beds; adds nothing yet.
     /// </summary>
-    public class BedDndAndOOSFromVistaBO : BedDNDAndOOSFromVistaPO
+    public class BedDndAndOOSFromVistaBO : BedDNDAndOOSFromVistaDSPO
     {
     }
 }

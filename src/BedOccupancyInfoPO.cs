@@ -1,7 +1,7 @@
 using System;
 
-using cyteTra.Common;
-using cyteTra.MiddleTier;
+using ePractice.Common;
+using ePractice.MiddleTier;
 using System.Data.Common;
 
 namespace TORSATRA.MT {

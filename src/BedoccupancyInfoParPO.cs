@@ -6,7 +6,6 @@ namespace TORSATRA.MT
     using System.Xml.Serialization;
 
     using ePractice.Common;
-    using ePractice.Common.Interface;
     using ePractice.MiddleTier;
     #endregion
 

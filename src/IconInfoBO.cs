@@ -1,10 +1,6 @@
 using System.Security;
-using System.Xml.XMLGen;
-using cyteTra.ServiceProxy;
-using cyteTra.DalProxy;
-using cyteTra.Common;
-using cyteTra.MiddleTier;
-using cyteTra.MiddleTier.Validation;
+using ePractice.Common;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

@@ -1,4 +1,3 @@
-using ePractice.Utils;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT

@@ -1,4 +1,4 @@
-using cyteTra.MiddleTier;
+using ePractice.MiddleTier;
 namespace TORSATRA.MT {
 	/// <summary>
 	/// Parameter object whose fields wrap entries from the inherited Fields set by key.

@@ -1,10 +1,5 @@
 using System;
-using EntityBase = ePractice.MiddleTier.EntityBase;
-using IField = ePractice.MiddleTier.IField;
-using FieldDecorator = ePractice.MiddleTier.FieldDecorator;
-using Schema = ePractice.MiddleTier.Schema;
-using EntityBaseParam = ePractice.MiddleTier.EntityBaseParam;
-using DALC = ePractice.MiddleTier.DALC;
+using ePractice.MiddleTier;
 
 
 namespace TORSATRA.MT

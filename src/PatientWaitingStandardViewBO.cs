@@ -1,5 +1,5 @@
-using cyteTra.MiddleTier;
-using cyteTra.Common;
+using ePractice.MiddleTier;
+using ePractice.Common;
 
 
 namespace TORSATRA.MT

@@ -1,6 +1,4 @@
-using MiddleTier;
-using MiddleTier.DALHelpers;
-using MiddleTier.XSD;
+using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
 {

@@ -1,8 +1,8 @@
 namespace TORSATRA.MT
 {
     using System;
-    using cyteTra.MiddleTier;
-    using cyteTra.Common;
+    using ePractice.MiddleTier;
+    using ePractice.Common;
     using System.Data.SqlTypes;
 
     #region Validators
@@ -11,8 +11,8 @@ namespace TORSATRA.MT
 namespace TORSATRA.MT
 {
     using System;
-    using cyteTra.MiddleTier;
-    using cyteTra.Common;
+    using ePractice.MiddleTier;
+    using ePractice.Common;
 	using System.Data.SqlTypes;
 
     public partial class ConfigPO : EntityBase

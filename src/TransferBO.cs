@@ -1,5 +1,3 @@
-using ePracticeSDK;
-using ePractice.MiddleTier.ValidationAttributes;
 
 namespace TORSATRA.MT
 {

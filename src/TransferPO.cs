@@ -1,11 +1,7 @@
 using System;
-using ePracticeSDK;
-using System.Data.Linq;
 using ePractice.MiddleTier;
-using ePractice.MiddleTier.ValidationAttributes;
 using ePractice.Common;
 using System.Xml.Serialization;
-using ePractice.Audit;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,6 @@
 namespace TORSATRA.MT
 {
-	using cyteTra.MiddleTier;
+	using ePractice.MiddleTier;
 	
 	/// <summary>
 	/// Parameter holding the records-system code used to look up a patient.

@@ -12,15 +12,211 @@ namespace TORSATRA.MT {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::ePractice.MiddleTier.EntityNameAttribute("WaitingListItem")]
     [global::ePractice.MiddleTier.COClassAttribute(typeof(WaitingListItemBO))]
-    [global::ePractice.MiddleTier.ParametersAttribute(typeof(WaitingListItemPar))]
+    [global::ePractice.MiddleTier.ParametersAttribute(typeof(WaitinglistitemparPO))]
     [global::ePractice.MiddleTier.MainDataTableAttribute("WAITING_LIST_ITEM")]
     public partial class WaitingListItem : global::System.Data.DataSet {
+        
+        private WAITING_LIST_ITEMDataTable tableWAITING_LIST_ITEM;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public WaitingListItem() {
+            this.DataSetName = "WaitingListItem";
+            this.tableWAITING_LIST_ITEM = new WAITING_LIST_ITEMDataTable();
+            base.Tables.Add(this.tableWAITING_LIST_ITEM);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public WAITING_LIST_ITEMDataTable WAITING_LIST_ITEM {
+            get {
+                return this.tableWAITING_LIST_ITEM;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void WAITING_LIST_ITEMRowChangeEventHandler(object sender, WAITING_LIST_ITEMRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WAITING_LIST_ITEMDataTable : global::System.Data.TypedTableBase<WAITING_LIST_ITEMRow> {
+            
+            private global::System.Data.DataColumn columnACT_ID;
+            
+            private global::System.Data.DataColumn columnCREATION_DATE;
+            
+            private global::System.Data.DataColumn columnCANCELED_DATE;
+            
+            private global::System.Data.DataColumn columnPARENT_ACT_ID;
+            
+            private global::System.Data.DataColumn columnFLOW_ID;
+            
+            private global::System.Data.DataColumn columnDOMAIN_ID;
+            
+            private global::System.Data.DataColumn columnIEN;
+            
+            private global::System.Data.DataColumn columnPATIENT_UID;
+            
+            private global::System.Data.DataColumn columnFACILITY_UID;
+            
+            private global::System.Data.DataColumn columnWAITING_AREA_CODE;
+            
+            private global::System.Data.DataColumn columnWAITING_AREA_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnWAITING_AREA_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnWAITING_AREA_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnPROBLEM;
+            
+            private global::System.Data.DataColumn columnFEE_DISPOSITION_CODE;
+            
+            private global::System.Data.DataColumn columnFEE_DISPOSITION_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnFEE_DISPOSITION_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnFEE_DISPOSITION_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnCONTRACT_FEE_CODE;
+            
+            private global::System.Data.DataColumn columnCONTRACT_FEE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnCONTRACT_FEE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnCONTRACT_FEE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnAUTHORIZED_FEE_CODE;
+            
+            private global::System.Data.DataColumn columnAUTHORIZED_FEE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnAUTHORIZED_FEE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnAUTHORIZED_FEE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnSERVICE_RECEIVING_FEE_CODE;
+            
+            private global::System.Data.DataColumn columnSERVICE_RECEIVING_FEE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnSERVICE_RECEIVING_FEE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnSERVICE_RECEIVING_FEE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnREASON_USING_FEE_CODE;
+            
+            private global::System.Data.DataColumn columnREASON_USING_FEE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnREASON_USING_FEE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnREASON_USING_FEE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnFEE_COMMENTS;
+            
+            private global::System.Data.DataColumn columnREMOVED_DATE;
+            
+            private global::System.Data.DataColumn columnTYPE_OF_BED_WARD;
+            
+            private global::System.Data.DataColumn columnREQUESTED_BED_UID;
+            
+            private global::System.Data.DataColumn columnREQUESTED_BED_DATE;
+            
+            private global::System.Data.DataColumn columnREQUESTED_DATE;
+            
+            private global::System.Data.DataColumn columnVISTA_SITE_UID;
+            
+            private global::System.Data.DataColumn columnIS_IN_HOUSE;
+            
+            private global::System.Data.DataColumn columnLAST_EDIT_BY;
+            
+            private global::System.Data.DataColumn columnCOMMENTS;
+            
+            private global::System.Data.DataColumn columnIS_BED_IN_ISOLATION;
+            
+            private global::System.Data.DataColumn columnWAIT_TIME_ALERT_DATE;
+            
+            private global::System.Data.DataColumn columnIS_COMMUNITY_LIVING_CENTER;
+            
+            private global::System.Data.DataColumn columnIS_EVACUATION_PATIENT;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DISPOSITION_STATUS_CODE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DISPOSITION_STATUS_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DISPOSITION_STATUS_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DISPOSITION_STATUS_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_EXPECTED_DATE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ACTUAL_DATE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_REASON_FOR_DELAY;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSFER_EVACUATE_TO;
+            
+            private global::System.Data.DataColumn columnEVACUATION_EQUIP_SUPPLY_REQUIREMENTS;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_CARE_LEVEL;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ENROUTE_MEDICAL_ATTENDANT;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ENROUTE_NON_MEDICAL_ATTENDANT;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_TYPE_CODE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_TYPE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_TYPE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_TYPE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_PROVIDER_CODE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_PROVIDER_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_PROVIDER_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_PROVIDER_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnEVACUATION_TRANSPORTATION_COMMENTS;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DESTINATION_ADDRESS;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DESTINATION_CITY_STATE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_DESTINATION_POC_TELEPHONE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ORIGINATOR_POC_TELEPHONE;
+            
+            private global::System.Data.DataColumn columnEVACUATION_COMMENTS;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ENROUTE_MEDICAL_ATTENDANT_NUMBER;
+            
+            private global::System.Data.DataColumn columnEVACUATION_ENROUTE_NON_MEDICAL_ATTENDANT_NUMBER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WAITING_LIST_ITEMDataTable() {
+                this.TableName = "WAITING_LIST_ITEM";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WAITING_LIST_ITEMRowChangeEventHandler WAITING_LIST_ITEMRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WAITING_LIST_ITEMRowChangeEventHandler WAITING_LIST_ITEMRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WAITING_LIST_ITEMRowChangeEventHandler WAITING_LIST_ITEMRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WAITING_LIST_ITEMRowChangeEventHandler WAITING_LIST_ITEMRowDeleted;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -270,6 +466,51 @@ namespace TORSATRA.MT {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveWAITING_LIST_ITEMRow(WAITING_LIST_ITEMRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class WAITING_LIST_ITEMRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal WAITING_LIST_ITEMRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class WAITING_LIST_ITEMRowChangeEvent : global::System.EventArgs {
+            
+            private WAITING_LIST_ITEMRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WAITING_LIST_ITEMRowChangeEvent(WAITING_LIST_ITEMRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WAITING_LIST_ITEMRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

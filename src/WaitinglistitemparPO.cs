@@ -6,7 +6,7 @@ namespace TORSATRA.MT
     /// Description:WaitinglistitemparPO. 
     /// </summary>
     
-    public class WaitinglistitemparPO : cyteTra.MiddleTier.EntityBaseParam
+    public class WaitinglistitemparPO : ePractice.MiddleTier.EntityBaseParam
     {
 
         #region fields 
@@ -15,17 +15,17 @@ namespace TORSATRA.MT
         /// Stays null until ACT_ID is first read, then holds the same decorator for the life of the
         /// object.
         /// </summary>
-        cyteTra.MiddleTier.IField<int?> _ACT_ID;
+        ePractice.MiddleTier.IField<int?> _ACT_ID;
                               
-        cyteTra.MiddleTier.IField<string> _DOMAIN_ID;
+        ePractice.MiddleTier.IField<string> _DOMAIN_ID;
                               
-        cyteTra.MiddleTier.IField<Guid?> _PATIENT_UID;
+        ePractice.MiddleTier.IField<Guid?> _PATIENT_UID;
             
                 
         /// <summary>
         /// Gets the field ACT_ID.
         /// </summary>
-        public cyteTra.MiddleTier.IField<int?> ACT_ID
+        public ePractice.MiddleTier.IField<int?> ACT_ID
         {
             get
             {
@@ -35,7 +35,7 @@ namespace TORSATRA.MT
                 {
                     // Fails at first access, not at construction, if the base field collection has
                     // no "ACT_ID" entry.
-                    _ACT_ID = new cyteTra.MiddleTier.FieldDecorator<int?>(Fields["ACT_ID"]);
+                    _ACT_ID = new ePractice.MiddleTier.FieldDecorator<int?>(Fields["ACT_ID"]);
                 }
                 return _ACT_ID;
             }
@@ -45,13 +45,13 @@ namespace TORSATRA.MT
         /// <summary>
         /// Gets the field DOMAIN_ID.
         /// </summary>
-        public cyteTra.MiddleTier.IField<string> DOMAIN_ID
+        public ePractice.MiddleTier.IField<string> DOMAIN_ID
         {
             get
             {
                 if (_DOMAIN_ID == null)
                 {
-                    _DOMAIN_ID = new cyteTra.MiddleTier.FieldDecorator<string>(Fields["DOMAIN_ID"]);
+                    _DOMAIN_ID = new ePractice.MiddleTier.FieldDecorator<string>(Fields["DOMAIN_ID"]);
                 }
                 return _DOMAIN_ID;
             }
@@ -61,14 +61,14 @@ namespace TORSATRA.MT
         /// <summary>
         /// Gets the field PATIENT_UID.
         /// </summary>
-        public cyteTra.MiddleTier.IField<Guid?> PATIENT_UID
+        public ePractice.MiddleTier.IField<Guid?> PATIENT_UID
         {
             get
             {
                 if (_PATIENT_UID == null)
                 {
                     // The key must match the field name exactly, as with the other two properties.
-                    _PATIENT_UID = new cyteTra.MiddleTier.FieldDecorator<Guid?>(Fields["PATIENT_UID"]);
+                    _PATIENT_UID = new ePractice.MiddleTier.FieldDecorator<Guid?>(Fields["PATIENT_UID"]);
                 }
                 return _PATIENT_UID;
             }

@@ -1,13 +1,13 @@
 namespace TORSATRA.MT
 {
 	using System;
-	using cyteTra.MiddleTier;
+	using ePractice.MiddleTier;
 	
 	/// <summary>
 	/// Entity exposing a bed's unavailability as typed fields; each wrapper is created on first
 	/// access and then reused, so repeated reads share one decorator.
 	/// </summary>
-	public class BedDNDAndOOSFromVistaPO : EntityBase
+	public class BedDNDAndOOSFromVistaDSPO : EntityBase
 	{
 		private IField<Guid> _BED_UID;
 		
