@@ -1,5 +1,7 @@
 // Does the host's part: no program loads this module here.
 using System;
+using System.Configuration;
+using Npgsql;
 using TORSATRA.MT;
 
 namespace TORSATRA.MT.Example
@@ -53,6 +55,26 @@ namespace TORSATRA.MT.Example
             AddItem(items.WAITING_LIST_ITEM, "1002", "Fracture");
             foreach (WaitingListItem.WAITING_LIST_ITEMRow row in items.WAITING_LIST_ITEM)
                 Console.WriteLine($"Waiting list item {row["ACT_ID"]}: IEN {row["IEN"]}, problem {row["PROBLEM"]}, requested {row["REQUESTED_DATE"]:u}");
+
+            if (args.Length > 0)
+                PrintUnavailableBeds(args[0]);
+        }
+
+        static void PrintUnavailableBeds(string wardList)
+        {
+            AppContext.SetSwitch("Npgsql.EnableStoredProcedureCompatMode", true);
+            string connectionString = ConfigurationManager.ConnectionStrings["TORSATRA.MT.Properties.Settings.TORSATRAConnectionString"].ConnectionString;
+            using (var connection = new NpgsqlConnection(connectionString))
+            {
+                connection.Open();
+                var sproc = new BedDNDAndOOSFromVistaPO();
+                ((BedDNDAndOOSFromVistaParPO)sproc.Parameters).WARD_LIST.Value = wardList;
+                sproc.Execute(connection);
+                BedDNDAndOOSFromVistaDSPO beds = sproc.BedDNDAndOOSFromVistaDS;
+                Console.WriteLine($"DND/OOS beds from VistA on {wardList}: {beds.Count}");
+                for (int i = 0; i < beds.Count; i++, beds.MoveNext())
+                    Console.WriteLine($"Bed {beds.BED_UID.Value}: from VistA {beds.IS_UNAVAILABLE_FROM_VISTA.Value}, type {beds.UNAVAILABLE_TYPE_CODE.Value}");
+            }
         }
 
         static void AddItem(WaitingListItem.WAITING_LIST_ITEMDataTable table, string ien, string problem)

@@ -10,6 +10,23 @@ namespace ePractice.MiddleTier
         public FieldCollection Fields { get; } = new FieldCollection();
 
         public RelationCollection Relations { get; } = new RelationCollection();
+
+        /// <summary>The number of rows held.</summary>
+        public int Count => Fields.Rows.Count;
+
+        /// <summary>Moves to the next row; false, staying put, at the last one.</summary>
+        public bool MoveNext()
+        {
+            if (Fields.Position + 1 >= Fields.Rows.Count) return false;
+            Fields.Position++;
+            return true;
+        }
+
+        internal void Load(List<Dictionary<string, object>> rows)
+        {
+            Fields.Rows = rows;
+            Fields.Position = 0;
+        }
     }
 
     public class EntityBaseParam

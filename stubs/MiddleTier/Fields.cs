@@ -43,17 +43,42 @@ namespace ePractice.MiddleTier
         }
     }
 
+    /// <summary>
+    /// A named field that reads and writes the current row of its collection at each access.
+    /// </summary>
     internal class Field : IField
     {
-        public object Value { get; set; }
+        private readonly FieldCollection _owner;
+        private readonly string _name;
+
+        public Field(FieldCollection owner, string name)
+        {
+            _owner = owner;
+            _name = name;
+        }
+
+        public object Value
+        {
+            get { return _owner.CurrentRow != null && _owner.CurrentRow.TryGetValue(_name, out object value) ? value : null; }
+            set { _owner.CurrentRow[_name] = value; }
+        }
     }
 
     /// <summary>
-    /// The fields of one entity by name; a field is made on first use.
+    /// The fields of one entity by name, made on first use, over rows of values with a current
+    /// row. An entity made in memory is one row.
     /// </summary>
     public class FieldCollection : ePractice.Common.IReadOnlyDictionary<string, IField>
     {
         private readonly Dictionary<string, IField> _fields = new Dictionary<string, IField>();
+
+        internal List<Dictionary<string, object>> Rows = new List<Dictionary<string, object>> { NewRow() };
+
+        internal int Position;
+
+        internal static Dictionary<string, object> NewRow() => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        internal Dictionary<string, object> CurrentRow => Position < Rows.Count ? Rows[Position] : null;
 
         public IField this[string name]
         {
@@ -61,7 +86,7 @@ namespace ePractice.MiddleTier
             {
                 if (!_fields.TryGetValue(name, out IField field))
                 {
-                    _fields[name] = field = new Field();
+                    _fields[name] = field = new Field(this, name);
                 }
                 return field;
             }
