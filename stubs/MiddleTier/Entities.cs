@@ -1,5 +1,4 @@
 // Stand-in for the maker's middle-tier framework (ePractice.MiddleTier), which is not to be had here.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
