@@ -10,10 +10,11 @@ namespace TORSATRA.MT.Tests
 {
     public class WaitingListItemTests
     {
+        static readonly MethodInfo AddRow = typeof(WaitingListItem.WAITING_LIST_ITEMDataTable).GetMethod("AddWAITING_LIST_ITEMRow");
+
         static object[] DistinctArguments(int seed)
         {
-            ParameterInfo[] parameters = typeof(WaitingListItem.WAITING_LIST_ITEMDataTable).GetMethod("AddWAITING_LIST_ITEMRow").GetParameters();
-            return parameters.Select((p, i) =>
+            return AddRow.GetParameters().Select((p, i) =>
                 p.ParameterType == typeof(string) ? p.Name + seed :
                 p.ParameterType == typeof(int) ? i + seed :
                 p.ParameterType == typeof(bool) ? (i + seed) % 2 == 0 :
@@ -22,7 +23,7 @@ namespace TORSATRA.MT.Tests
         }
 
         static WaitingListItem.WAITING_LIST_ITEMRow Add(WaitingListItem.WAITING_LIST_ITEMDataTable table, int seed) =>
-            (WaitingListItem.WAITING_LIST_ITEMRow)typeof(WaitingListItem.WAITING_LIST_ITEMDataTable).GetMethod("AddWAITING_LIST_ITEMRow").Invoke(table, DistinctArguments(seed));
+            (WaitingListItem.WAITING_LIST_ITEMRow)AddRow.Invoke(table, DistinctArguments(seed));
 
         [Fact]
         public void AddedRowHoldsEachValueInItsOwnColumnAndActIdCountsDown()
@@ -34,7 +35,7 @@ namespace TORSATRA.MT.Tests
             WaitingListItem.WAITING_LIST_ITEMRow first = Add(table, 0);
             WaitingListItem.WAITING_LIST_ITEMRow second = Add(table, 1);
 
-            ParameterInfo[] parameters = typeof(WaitingListItem.WAITING_LIST_ITEMDataTable).GetMethod("AddWAITING_LIST_ITEMRow").GetParameters();
+            ParameterInfo[] parameters = AddRow.GetParameters();
             object[] values = DistinctArguments(0);
             for (int i = 0; i < parameters.Length; i++)
             {
