@@ -67,6 +67,10 @@ namespace TORSATRA.MT.Tests
                     var limited = new BedDNDAndOOSFromVistaPO(1);
                     Assert.NotNull(limited.BedDNDAndOOSFromVistaDS); // asked for before the call
                     Assert.Contains(Assert.Single(Run(connection, limited, ward)), expected);
+
+                    // The business object is a layer over the same bed rows.
+                    var bo = (BedDndAndOOSFromVistaBO)limited.DataSetList[typeof(BedDndAndOOSFromVistaBO)];
+                    Assert.Equal((1, limited.BedDNDAndOOSFromVistaDS.BED_UID.Value), (bo.Count, bo.BED_UID.Value));
                 }
             }
         }
