@@ -16,9 +16,7 @@ namespace TORSATRA.MT
         {
             get
             {
-                // The cast to object forces a reference comparison, so an overloaded == on the
-                // field type cannot affect the lazy-creation check.
-                if ((object)_LIST_TYPE == null)
+                if (_LIST_TYPE == null)
                 {
                     _LIST_TYPE = new FieldDecorator<string>(Fields["LIST_TYPE"]);
                 }
@@ -31,7 +29,7 @@ namespace TORSATRA.MT
         {
             get
             {
-                if ((object)_ICON_FLAG_IDS == null)
+                if (_ICON_FLAG_IDS == null)
                 {
                     _ICON_FLAG_IDS = new FieldDecorator<string>(Fields["ICON_FLAG_IDS"]);
                 }
@@ -47,7 +45,7 @@ namespace TORSATRA.MT
         {
             get
             {
-                if ((object)_FACILITY_UID == null)
+                if (_FACILITY_UID == null)
                 {
                     _FACILITY_UID = new FieldDecorator<Guid?>(Fields["FACILITY_UID"]);
                 }

@@ -12,7 +12,7 @@ namespace TORSATRA.MT {
         public ePractice.MiddleTier.IField<string> VISTA_ID {
             get {
                 // Built on first access and cached, so every later read returns the same wrapper.
-                if ((object)this._VISTA_ID == null) {
+                if (this._VISTA_ID == null) {
                     this._VISTA_ID = new ePractice.MiddleTier.FieldDecorator<string>(base.Fields["VISTA_ID"]);
                 }
                 return this._VISTA_ID;
@@ -23,7 +23,7 @@ namespace TORSATRA.MT {
         /// </summary>
         public ePractice.MiddleTier.IField<System.Nullable<int>> OPERATION_ID {
             get {
-                if ((object)this._OPERATION_ID == null) {
+                if (this._OPERATION_ID == null) {
                     this._OPERATION_ID = new ePractice.MiddleTier.FieldDecorator<System.Nullable<int>>(base.Fields["OPERATION_ID"]);
                 }
                 return this._OPERATION_ID;
