@@ -1,4 +1,3 @@
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
@@ -12,7 +11,7 @@ namespace TORSATRA.MT
         /// Wrapper is created on first access and cached; the indexer throws KeyNotFoundException
         /// if Fields lacks "ID".
         /// </summary>
-        public IField<int?> ID => _ID ?? (_ID = new FieldDecorator<int?>(((IReadOnlyDictionary<string, IField>)Fields)["ID"]));
-        public IField<string> DOMAIN_ID => _DOMAIN_ID ?? (_DOMAIN_ID = new FieldDecorator<string>(((IReadOnlyDictionary<string, IField>)Fields)["DOMAIN_ID"]));
+        public IField<int?> ID => _ID ?? (_ID = new FieldDecorator<int?>(Fields["ID"]));
+        public IField<string> DOMAIN_ID => _DOMAIN_ID ?? (_DOMAIN_ID = new FieldDecorator<string>(Fields["DOMAIN_ID"]));
     }
 }

@@ -1,5 +1,4 @@
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using System.Transactions;
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using System;
 
-using ePractice.Common;
 using ePractice.MiddleTier;
 using System.Data.Common;
 

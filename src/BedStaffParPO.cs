@@ -1,6 +1,5 @@
 using System;
 
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
@@ -23,7 +22,7 @@ public class BedStaffParPO : EntityBaseParam
                 {
                     // Built on first read and cached; throws if the Fields collection has no
                     // "BED_UID" entry.
-                    _BED_UID = new FieldDecorator<System.Guid?>(((IReadOnlyDictionary<string, IField>)this.Fields)["BED_UID"]);
+                    _BED_UID = new FieldDecorator<System.Guid?>(this.Fields["BED_UID"]);
                 }
 
                 return _BED_UID;

@@ -1,5 +1,4 @@
 using TORSATRA.MT;
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT

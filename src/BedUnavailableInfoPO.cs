@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ePractice.Common;
 
 namespace TORSATRA.MT {
     /// <summary>
@@ -18,7 +17,7 @@ namespace TORSATRA.MT {
                 if (this._CREATION_DATE == null) {
                     // The key must match the column name exactly; a missing key fails on the first
                     // access, not at construction.
-                    this._CREATION_DATE = new ePractice.MiddleTier.FieldDecorator<System.Nullable<System.DateTime>>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["CREATION_DATE"]);
+                    this._CREATION_DATE = new ePractice.MiddleTier.FieldDecorator<System.Nullable<System.DateTime>>(this.Fields["CREATION_DATE"]);
                 }
                 return this._CREATION_DATE;
             }
@@ -30,7 +29,7 @@ namespace TORSATRA.MT {
         public ePractice.MiddleTier.IField<System.Guid> BED_UID {
             get {
                 if (this._BED_UID == null) {
-                    this._BED_UID = new ePractice.MiddleTier.FieldDecorator<System.Guid>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["BED_UID"]);
+                    this._BED_UID = new ePractice.MiddleTier.FieldDecorator<System.Guid>(this.Fields["BED_UID"]);
                 }
                 return this._BED_UID;
             }
@@ -39,7 +38,7 @@ namespace TORSATRA.MT {
         public ePractice.MiddleTier.IField<System.Nullable<bool>> IS_UNAVAILABLE_FROM_VISTA {
             get {
                 if (this._IS_UNAVAILABLE_FROM_VISTA == null) {
-                    this._IS_UNAVAILABLE_FROM_VISTA = new ePractice.MiddleTier.FieldDecorator<System.Nullable<bool>>(((ePractice.Common.IReadOnlyDictionary<string, ePractice.MiddleTier.IField>)(this.Fields))["IS_UNAVAILABLE_FROM_VISTA"]);
+                    this._IS_UNAVAILABLE_FROM_VISTA = new ePractice.MiddleTier.FieldDecorator<System.Nullable<bool>>(this.Fields["IS_UNAVAILABLE_FROM_VISTA"]);
                 }
                 return this._IS_UNAVAILABLE_FROM_VISTA;
             }

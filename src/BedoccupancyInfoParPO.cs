@@ -5,7 +5,6 @@ namespace TORSATRA.MT
     using System.Data.Common;
     using System.Xml.Serialization;
 
-    using ePractice.Common;
     using ePractice.MiddleTier;
     #endregion
 

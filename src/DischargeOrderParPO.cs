@@ -1,5 +1,4 @@
 using System;
-using ePractice.Common;
 
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using ePractice.MiddleTier;
 using System;
-using ePractice.Common;
 namespace TORSATRA.MT {
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 #pragma warning disable
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 
 

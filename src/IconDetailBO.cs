@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 #pragma warning disable
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 
 

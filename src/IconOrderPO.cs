@@ -1,6 +1,5 @@
 using System;
 using ePractice.MiddleTier;
-using ePractice.Common;
 using System.ComponentModel.DataAnnotations;
 namespace TORSATRA.MT
 {

@@ -1,6 +1,5 @@
 using System;
 
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT {

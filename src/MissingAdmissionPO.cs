@@ -1,5 +1,4 @@
 using System;
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT

@@ -8,7 +8,6 @@
 
 using System;
 using System.Data.SqlClient;
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT {

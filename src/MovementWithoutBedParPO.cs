@@ -1,5 +1,4 @@
 using System;
-using ePractice.Common;
 using ePractice.MiddleTier;
 
 namespace TORSATRA.MT
@@ -19,7 +18,7 @@ namespace TORSATRA.MT
           get
           {
             if (_START_DATE == null)
-              _START_DATE = new FieldDecorator<DateTime?>(((IReadOnlyDictionary<string, IField>) this.Fields)["START_DATE"]);
+              _START_DATE = new FieldDecorator<DateTime?>(this.Fields["START_DATE"]);
             return _START_DATE;
           }
         }
@@ -29,7 +28,7 @@ namespace TORSATRA.MT
           get
           {
             if (_END_DATE == null)
-              _END_DATE = new FieldDecorator<DateTime?>(((IReadOnlyDictionary<string, IField>) this.Fields)["END_DATE"]);
+              _END_DATE = new FieldDecorator<DateTime?>(this.Fields["END_DATE"]);
             return _END_DATE;
           }
         }
@@ -39,7 +38,7 @@ namespace TORSATRA.MT
           get
           {
             if (_VISTA_SITE_UID == null)
-              _VISTA_SITE_UID = new FieldDecorator<System.Guid>(((IReadOnlyDictionary<string, IField>) this.Fields)["VISTA_SITE_UID"]);
+              _VISTA_SITE_UID = new FieldDecorator<System.Guid>(this.Fields["VISTA_SITE_UID"]);
             return _VISTA_SITE_UID;
           }
         }

@@ -1,7 +1,6 @@
 using System;
 
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 namespace TORSATRA.MT {
 	/// <summary>

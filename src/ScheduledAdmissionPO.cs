@@ -1,4 +1,3 @@
-using ePractice.Common;
 using ePractice.MiddleTier;
 using System;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 namespace TORSATRA.MT {
     using System;
-    using ePractice.Common;
     using ePractice.MiddleTier;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace TORSATRA.MT
 {
     using System;
     using ePractice.MiddleTier;
-    using ePractice.Common;
     using System.Data.SqlTypes;
 
     #region Validators
@@ -12,7 +11,6 @@ namespace TORSATRA.MT
 {
     using System;
     using ePractice.MiddleTier;
-    using ePractice.Common;
 	using System.Data.SqlTypes;
 
     public partial class ConfigPO : EntityBase

@@ -1,6 +1,5 @@
 using System;
 using ePractice.MiddleTier;
-using ePractice.Common;
 using System.Xml.Serialization;
 
 namespace TORSATRA.MT

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 
 using ePractice.MiddleTier;
-using ePractice.Common;
 
 namespace TORSATRA.MT
 {

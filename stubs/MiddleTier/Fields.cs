@@ -68,7 +68,7 @@ namespace ePractice.MiddleTier
     /// The fields of one entity by name, made on first use, over rows of values with a current
     /// row. An entity made in memory is one row.
     /// </summary>
-    public class FieldCollection : ePractice.Common.IReadOnlyDictionary<string, IField>
+    public class FieldCollection
     {
         private readonly Dictionary<string, IField> _fields = new Dictionary<string, IField>();
 
