@@ -185,8 +185,7 @@ namespace TORSATRA.MT {
             get {
                 if(_JOB_AUDIT_PARAMS == null)
                 {
-                    IEntityCollection e = Relations["FK_JOB_AUDIT_JOB_AUDIT_PARAM"].Entities;
-                    _JOB_AUDIT_PARAMS = new EntityCollectionDecorator<JobAuditInfoParamBO>(e);
+                    _JOB_AUDIT_PARAMS = new EntityCollectionDecorator<JobAuditInfoParamBO>(Relations["FK_JOB_AUDIT_JOB_AUDIT_PARAM"].Entities);
                 }
                 return _JOB_AUDIT_PARAMS;
             }

@@ -163,8 +163,7 @@ namespace TORSATRA.MT {
 				if (_JOB_AUDIT_PARAMS == null) {
 					// The relation is looked up by its key name; renaming the relation requires
 					// changing this string too.
-					var collection = Relations["FK_JOB_AUDIT_JOB_AUDIT_PARAM"].Entities;
-					_JOB_AUDIT_PARAMS = new EntityCollectionDecorator<JobAuditParamBO>(collection);
+					_JOB_AUDIT_PARAMS = new EntityCollectionDecorator<JobAuditParamBO>(Relations["FK_JOB_AUDIT_JOB_AUDIT_PARAM"].Entities);
 				}
 				return _JOB_AUDIT_PARAMS;
 			}

@@ -43,8 +43,7 @@ namespace TORSATRA.MT
                 {
                     // The key must match the relation name exactly; renaming the relation without
                     // changing this string makes the lookup fail on the first read.
-                    var entities = Relations["FK_CONFIG_CONFIG_EVS"].Entities;
-                    _ConfigEvsChildEntity = new EntityCollectionDecorator<ConfigEvsBO>(entities);
+                    _ConfigEvsChildEntity = new EntityCollectionDecorator<ConfigEvsBO>(Relations["FK_CONFIG_CONFIG_EVS"].Entities);
                 }
                 return _ConfigEvsChildEntity;
             }
@@ -61,8 +60,7 @@ namespace TORSATRA.MT
                 {
                     // The string must match the relation name for the EIS child rows. A mismatch
                     // shows up only when this list is first read.
-                    var entities = Relations["FK_CONFIG_CONFIG_EIS"].Entities;
-                    _ConfigEisChildEntity = new EntityCollectionDecorator<ConfigEisBO>(entities);
+                    _ConfigEisChildEntity = new EntityCollectionDecorator<ConfigEisBO>(Relations["FK_CONFIG_CONFIG_EIS"].Entities);
                 }
                 return _ConfigEisChildEntity;
             }
@@ -325,8 +323,7 @@ namespace TORSATRA.MT
                 // then reused on every read.
                 if (_ConfigChildEntity == null)
                 {
-                    var entities = Relations["FK_MASTER_CONFIG_CONFIG"].Entities;
-                    _ConfigChildEntity = new EntityCollectionDecorator<ConfigBO>(entities);
+                    _ConfigChildEntity = new EntityCollectionDecorator<ConfigBO>(Relations["FK_MASTER_CONFIG_CONFIG"].Entities);
                 }
                 return _ConfigChildEntity;
             }
