@@ -382,7 +382,7 @@ namespace TORSATRA.MT {
                 this.columnWAITING_AREA_CODE_SYSTEM.MaxLength = 100;
                 this.columnWAITING_AREA_CODE_SYSTEM_NAME.MaxLength = 100;
                 this.columnWAITING_AREA_DISPLAY_NAME.MaxLength = 250;
-                this.columnPROBLEM.MaxLength = 2147483647;
+                this.columnPROBLEM.MaxLength = int.MaxValue;
                 this.columnFEE_DISPOSITION_CODE.MaxLength = 100;
                 this.columnFEE_DISPOSITION_CODE_SYSTEM.MaxLength = 100;
                 this.columnFEE_DISPOSITION_CODE_SYSTEM_NAME.MaxLength = 100;
